@@ -25,7 +25,7 @@ namespace M942_PC_Video
 		// How many data bytes each command that the key knows carries, so that a report prints those.
 		static readonly Dictionary<byte, int> DataLength = new Dictionary<byte, int>
 		{
-			{ 0x01, 0 },
+			{ 0x01, 0 }, { 0x02, 1 }, { 0x03, 3 }, { 0x04, 5 },
 		};
 
 		static bool plugged = Environment.GetEnvironmentVariable("SERVICETOOL_KEY") != "unplugged";
