@@ -466,6 +466,7 @@ namespace M942_PC_Video
 			this.tab_Temp.TabIndex = 3;
 			this.tab_Temp.Text = "Excess temp.";
 			this.tab_Temp.UseVisualStyleBackColor = true;
+			this.tab_Temp.Enter += new System.EventHandler(this.tabHav_Enter);
 			// 
 			// rad_Temp_Def
 			// 

@@ -26,6 +26,7 @@ namespace M942_PC_Video
 		static readonly Dictionary<byte, int> DataLength = new Dictionary<byte, int>
 		{
 			{ 0x01, 0 }, { 0x02, 1 }, { 0x03, 3 }, { 0x04, 5 },
+			{ 0x10, 1 }, { 0x11, 2 }, { 0x12, 1 }, { 0x13, 1 }, { 0x14, 1 }, { 0x15, 2 }, { 0x16, 1 },
 		};
 
 		static bool plugged = Environment.GetEnvironmentVariable("SERVICETOOL_KEY") != "unplugged";
