@@ -105,8 +105,7 @@ namespace M942_PC_Video
 				return false;
 			if (LastReport == null || !LastReport.SequenceEqual(buffer))
 			{
-				if (!DataLength.TryGetValue(buffer[1], out length))
-					length = 63;
+				DataLength.TryGetValue(buffer[1], out length);
 				Console.WriteLine("Servicetool key: command 0x{0:X2} {1}", buffer[1], String.Join(" ", buffer.Skip(2).Take(length)));
 			}
 			LastReport = (byte[])buffer.Clone();
