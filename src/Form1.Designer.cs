@@ -60,7 +60,7 @@ namespace M942_PC_Video
 			this.lbl_Status = new System.Windows.Forms.Label();
 			this.but_Temp_Set_Func = new System.Windows.Forms.Button();
 			this.but_Temp_Set_Interval = new System.Windows.Forms.Button();
-			this.label1 = new System.Windows.Forms.Label();
+			this.lbl_Temp_Interval = new System.Windows.Forms.Label();
 			this.num_Temp_Interval = new System.Windows.Forms.NumericUpDown();
 			this.but_Temp_Set_MinTime = new System.Windows.Forms.Button();
 			this.lbl_Temp_MinTime = new System.Windows.Forms.Label();
@@ -88,10 +88,10 @@ namespace M942_PC_Video
 			this.numRed = new System.Windows.Forms.NumericUpDown();
 			this.butInvert = new System.Windows.Forms.Button();
 			this.lblfps = new System.Windows.Forms.Label();
-			this.numericUpDown3 = new System.Windows.Forms.NumericUpDown();
+			this.numFps = new System.Windows.Forms.NumericUpDown();
 			this.lblPixel = new System.Windows.Forms.Label();
 			this.numPixel = new System.Windows.Forms.NumericUpDown();
-			this.groupBox1 = new System.Windows.Forms.GroupBox();
+			this.boxSendVideo = new System.Windows.Forms.GroupBox();
 			this.radBroadcast = new System.Windows.Forms.RadioButton();
 			this.radSend2Adr = new System.Windows.Forms.RadioButton();
 			this.radDontSend = new System.Windows.Forms.RadioButton();
@@ -131,9 +131,9 @@ namespace M942_PC_Video
 			((System.ComponentModel.ISupportInitialize)(this.numBlue)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.numGreen)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.numRed)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.numericUpDown3)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.numFps)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.numPixel)).BeginInit();
-			this.groupBox1.SuspendLayout();
+			this.boxSendVideo.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.numAdresse)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.trackBlue)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.trackGreen)).BeginInit();
@@ -438,7 +438,7 @@ namespace M942_PC_Video
 			this.tab_Temp.Controls.Add(this.lbl_Status);
 			this.tab_Temp.Controls.Add(this.but_Temp_Set_Func);
 			this.tab_Temp.Controls.Add(this.but_Temp_Set_Interval);
-			this.tab_Temp.Controls.Add(this.label1);
+			this.tab_Temp.Controls.Add(this.lbl_Temp_Interval);
 			this.tab_Temp.Controls.Add(this.num_Temp_Interval);
 			this.tab_Temp.Controls.Add(this.but_Temp_Set_MinTime);
 			this.tab_Temp.Controls.Add(this.lbl_Temp_MinTime);
@@ -505,14 +505,14 @@ namespace M942_PC_Video
 			this.but_Temp_Set_Interval.UseVisualStyleBackColor = true;
 			this.but_Temp_Set_Interval.Click += new System.EventHandler(this.but_Temp_Set_Interval_Click);
 			// 
-			// label1
+			// lbl_Temp_Interval
 			// 
-			this.label1.AutoSize = true;
-			this.label1.Location = new System.Drawing.Point(7, 264);
-			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(82, 13);
-			this.label1.TabIndex = 99;
-			this.label1.Text = "Blink Interval [s]";
+			this.lbl_Temp_Interval.AutoSize = true;
+			this.lbl_Temp_Interval.Location = new System.Drawing.Point(7, 264);
+			this.lbl_Temp_Interval.Name = "lbl_Temp_Interval";
+			this.lbl_Temp_Interval.Size = new System.Drawing.Size(82, 13);
+			this.lbl_Temp_Interval.TabIndex = 99;
+			this.lbl_Temp_Interval.Text = "Blink Interval [s]";
 			// 
 			// num_Temp_Interval
 			// 
@@ -780,10 +780,10 @@ namespace M942_PC_Video
 			this.tabVideo.Controls.Add(this.numRed);
 			this.tabVideo.Controls.Add(this.butInvert);
 			this.tabVideo.Controls.Add(this.lblfps);
-			this.tabVideo.Controls.Add(this.numericUpDown3);
+			this.tabVideo.Controls.Add(this.numFps);
 			this.tabVideo.Controls.Add(this.lblPixel);
 			this.tabVideo.Controls.Add(this.numPixel);
-			this.tabVideo.Controls.Add(this.groupBox1);
+			this.tabVideo.Controls.Add(this.boxSendVideo);
 			this.tabVideo.Controls.Add(this.butBlack);
 			this.tabVideo.Controls.Add(this.butWhite);
 			this.tabVideo.Controls.Add(this.butBlue);
@@ -867,23 +867,23 @@ namespace M942_PC_Video
 			this.lblfps.TabIndex = 98;
 			this.lblfps.Text = "Frame rate (fps)";
 			// 
-			// numericUpDown3
+			// numFps
 			// 
-			this.numericUpDown3.Location = new System.Drawing.Point(108, 327);
-			this.numericUpDown3.Minimum = new decimal(new int[] {
+			this.numFps.Location = new System.Drawing.Point(108, 327);
+			this.numFps.Minimum = new decimal(new int[] {
             1,
             0,
             0,
             0});
-			this.numericUpDown3.Name = "numericUpDown3";
-			this.numericUpDown3.Size = new System.Drawing.Size(54, 20);
-			this.numericUpDown3.TabIndex = 15;
-			this.numericUpDown3.Value = new decimal(new int[] {
+			this.numFps.Name = "numFps";
+			this.numFps.Size = new System.Drawing.Size(54, 20);
+			this.numFps.TabIndex = 15;
+			this.numFps.Value = new decimal(new int[] {
             30,
             0,
             0,
             0});
-			this.numericUpDown3.ValueChanged += new System.EventHandler(this.numericUpDown3_ValueChanged);
+			this.numFps.ValueChanged += new System.EventHandler(this.numFps_ValueChanged);
 			// 
 			// lblPixel
 			// 
@@ -916,18 +916,18 @@ namespace M942_PC_Video
             0,
             0});
 			// 
-			// groupBox1
+			// boxSendVideo
 			// 
-			this.groupBox1.Controls.Add(this.radBroadcast);
-			this.groupBox1.Controls.Add(this.radSend2Adr);
-			this.groupBox1.Controls.Add(this.radDontSend);
-			this.groupBox1.Controls.Add(this.numAdresse);
-			this.groupBox1.Location = new System.Drawing.Point(3, 195);
-			this.groupBox1.Name = "groupBox1";
-			this.groupBox1.Size = new System.Drawing.Size(263, 90);
-			this.groupBox1.TabIndex = 13;
-			this.groupBox1.TabStop = false;
-			this.groupBox1.Text = "Send Video data";
+			this.boxSendVideo.Controls.Add(this.radBroadcast);
+			this.boxSendVideo.Controls.Add(this.radSend2Adr);
+			this.boxSendVideo.Controls.Add(this.radDontSend);
+			this.boxSendVideo.Controls.Add(this.numAdresse);
+			this.boxSendVideo.Location = new System.Drawing.Point(3, 195);
+			this.boxSendVideo.Name = "boxSendVideo";
+			this.boxSendVideo.Size = new System.Drawing.Size(263, 90);
+			this.boxSendVideo.TabIndex = 13;
+			this.boxSendVideo.TabStop = false;
+			this.boxSendVideo.Text = "Send Video data";
 			// 
 			// radBroadcast
 			// 
@@ -1147,10 +1147,10 @@ namespace M942_PC_Video
 			((System.ComponentModel.ISupportInitialize)(this.numBlue)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.numGreen)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.numRed)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.numericUpDown3)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.numFps)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.numPixel)).EndInit();
-			this.groupBox1.ResumeLayout(false);
-			this.groupBox1.PerformLayout();
+			this.boxSendVideo.ResumeLayout(false);
+			this.boxSendVideo.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.numAdresse)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.trackBlue)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.trackGreen)).EndInit();
@@ -1191,7 +1191,7 @@ namespace M942_PC_Video
 		private System.Windows.Forms.TrackBar trackRed;
 		private System.Windows.Forms.Button butBlack;
 		private System.Windows.Forms.Button butWhite;
-		private System.Windows.Forms.GroupBox groupBox1;
+		private System.Windows.Forms.GroupBox boxSendVideo;
 		private System.Windows.Forms.RadioButton radBroadcast;
 		private System.Windows.Forms.RadioButton radSend2Adr;
 		private System.Windows.Forms.RadioButton radDontSend;
@@ -1199,7 +1199,7 @@ namespace M942_PC_Video
 		private System.Windows.Forms.Label lblPixel;
 		private System.Windows.Forms.NumericUpDown numPixel;
 		private System.Windows.Forms.Label lblfps;
-		private System.Windows.Forms.NumericUpDown numericUpDown3;
+		private System.Windows.Forms.NumericUpDown numFps;
 		private System.Windows.Forms.Timer timerFPS;
 		private System.Windows.Forms.Button butInvert;
 		private System.Windows.Forms.NumericUpDown numHavGreen;
@@ -1213,7 +1213,7 @@ namespace M942_PC_Video
 		private System.Windows.Forms.TabPage tab_Temp;
 		private System.Windows.Forms.Button but_Temp_Set_Func;
 		private System.Windows.Forms.Button but_Temp_Set_Interval;
-		private System.Windows.Forms.Label label1;
+		private System.Windows.Forms.Label lbl_Temp_Interval;
 		private System.Windows.Forms.NumericUpDown num_Temp_Interval;
 		private System.Windows.Forms.Button but_Temp_Set_MinTime;
 		private System.Windows.Forms.Label lbl_Temp_MinTime;

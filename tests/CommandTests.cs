@@ -127,7 +127,7 @@ namespace Servicetool.Tests
 			Enter("tabVideo");
 			Assert.False(timerFPS.Enabled);
 
-			Get<NumericUpDown>("numericUpDown3").Value = 10;
+			Get<NumericUpDown>("numFps").Value = 10;
 			Assert.Equal(100, timerFPS.Interval);
 		}
 	}

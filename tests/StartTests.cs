@@ -38,12 +38,12 @@ namespace Servicetool.Tests
 			Assert.Equal("Servicetool is not connected", Get<Label>("lbl_connect").Text);
 			Assert.Equal(Color.Red, Get<Label>("lbl_connect").ForeColor);
 			Assert.False(Get<Button>("but_Selftest").Enabled);
-			Assert.False(Get<GroupBox>("groupBox1").Enabled);
+			Assert.False(Get<GroupBox>("boxSendVideo").Enabled);
 
 			NativeMethods.Plugged = true;
 			DeviceChange(0x8000);	// DBT_DEVICEARRIVAL
 			Assert.Equal("Servicetool is connected", Get<Label>("lbl_connect").Text);
-			Assert.True(Get<GroupBox>("groupBox1").Enabled);
+			Assert.True(Get<GroupBox>("boxSendVideo").Enabled);
 		}
 	}
 }
