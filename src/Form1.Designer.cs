@@ -354,7 +354,7 @@ namespace M942_PC_Video
 			this.numHavGreen.Name = "numHavGreen";
 			this.numHavGreen.Size = new System.Drawing.Size(48, 20);
 			this.numHavGreen.TabIndex = 4;
-			this.numHavGreen.ValueChanged += new System.EventHandler(this.numHavGreen_valuechanged);
+			this.numHavGreen.ValueChanged += new System.EventHandler(this.numHavGreen_valueChanged);
 			// 
 			// numHavRed
 			// 
